@@ -1,0 +1,11 @@
+using System.Configuration;
+
+namespace ScaleApplication.Admin.Classes;
+
+public class ConfigFile
+{
+    public string ReturnConfig(string key)
+    {
+            return ConfigurationManager.AppSettings[key];
+    }
+}

@@ -1,0 +1,82 @@
+using ScaleApplication.Admin.Classes;
+using System.Drawing.Printing;
+using ScaleApplication.Shared.Database.Tables;
+
+namespace ScaleApplication.Admin.Forms
+{
+    public partial class ReceiptForm : Form
+    {
+        private readonly Weights _payouts;
+
+        public ReceiptForm(Weights payouts)
+        {
+            InitializeComponent();
+            _payouts = payouts;
+        }
+
+
+        private void Print()
+        {
+            try
+            {
+                var pd = new PrintDocument();
+                pd.PrintPage += this.pd_PrintPage;
+                var pdd = new PrintDialog();
+                pdd.Document = pd;
+                pd.Print();
+                
+                Close();
+            }
+            catch (Exception)
+            {
+
+                throw;
+            }
+        }
+
+        private void pd_PrintPage(object sender, PrintPageEventArgs e)
+        {
+
+            if (_payouts is null)
+                return;
+            
+            var print = new SetupPrint();
+
+            print.SetupPage(e);
+            
+            var font = print.Font;
+            var brush = new SolidBrush(Color.Black);
+            var text = $"Example Produce Co. t/a \nSample Fruit\n12 Sample Road\nExample Business Park\nExampletown\n0000";
+            var countNewLine = text.Count(c => c == '\n');
+            var cashier = $"Customer: {_payouts.CustomerName}";
+            var grade = $"Mango Grade: {_payouts.Grade}";
+            var weightIn = $"Weight In: {_payouts.WeightIn}kg";
+            var weightOut = $"Weight Out: {_payouts.WeightOut}kg";
+            var timeIn = $"Time In: {_payouts.TimeIn}";
+            var timeOut = $"Time Out: {_payouts.TimeOut}";
+            var rate = $"Rate: R{_payouts.ProductPrice:0.00}";
+            var totalWeight = $"Total Net Weight: {_payouts.TotalWeight}kg";
+            var amountPaid = $"Amount Paid: R{_payouts.TotalAmount:0.00}";
+            
+            e.Graphics.DrawString(text, font, brush, 14, print.BottomTextY);
+
+            e.Graphics.DrawString(cashier, font, brush, 14, print.BottomTextY + font.Height * (countNewLine+2));
+            e.Graphics.DrawString(grade, font, brush, 14, print.BottomTextY + font.Height * (countNewLine + 3));
+            e.Graphics.DrawString(weightIn, font, brush, 14, print.BottomTextY + font.Height * (countNewLine + 4));
+            e.Graphics.DrawString(weightOut, font, brush, 14, print.BottomTextY + font.Height * (countNewLine + 5));
+            e.Graphics.DrawString(timeIn, font, brush, 14, print.BottomTextY + font.Height * (countNewLine + 7));
+            e.Graphics.DrawString(timeOut, font, brush, 14, print.BottomTextY + font.Height * (countNewLine + 8));
+            e.Graphics.DrawString(rate, font, brush, 14, print.BottomTextY + font.Height * (countNewLine + 10));
+            e.Graphics.DrawString(totalWeight, font, brush, 14, print.BottomTextY + font.Height * (countNewLine + 11));
+            e.Graphics.DrawString(amountPaid, font, brush, 14, print.BottomTextY + font.Height * (countNewLine + 12));
+            
+            
+
+        }
+
+        private void ReceiptForm_Load(object sender, EventArgs e)
+        {
+            Print();
+        }
+    }
+}
