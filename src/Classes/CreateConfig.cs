@@ -7,7 +7,7 @@ public class CreateConfig
     public async void CreateConfigFolder()
     {
         var configPath = @"C:\ScalesConfig\ScaleApplication.Admin.dll.config";
-        var exePath = Application.ExecutablePath.Replace(".exe", ".dll.config");
+        var exePath = Application.ExecutablePath.Replace(".exe", ".exe.config");
 
         if (!File.Exists(@"C:\ScalesConfig\ScaleApplication.Admin.dll.config"))
         {

@@ -1,0 +1,15 @@
+namespace ScaleApplication.Shared.Database.Views;
+
+public class ScaleTransactions
+{
+    public DateTime TimeIn { get; set; }
+    public DateTime? TimeOut { get; set; }
+    public string WeightIdentifier { get; set; }
+    public string CustomerName { get; set; }
+    public int Grade { get; set; }
+    public decimal WeightIn { get; set; }
+    public decimal WeightOut { get; set; }
+    public decimal TotalWeight { get; set; }
+    public decimal ProductPrice { get; set; }
+    public int ScaleId { get; set; }
+}
