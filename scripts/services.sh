@@ -16,14 +16,16 @@ fi
 pg_ctlcluster 15 main start 2>/dev/null || true
 until pg_isready -q -h localhost; do sleep 0.5; done
 if ! su postgres -c "psql -tAc \"SELECT 1 FROM pg_database WHERE datname = 'scaledb'\"" | grep -q 1; then
-    su postgres -c "psql -qc \"CREATE ROLE scale LOGIN PASSWORD 'scale'\"" 2>/dev/null || true
+    su postgres -c "psql -qc \"CREATE ROLE scale LOGIN CREATEDB PASSWORD 'scale'\"" 2>/dev/null || true
     su postgres -c "createdb -O scale scaledb"
     su postgres -c "psql -q -d scaledb -c 'CREATE EXTENSION IF NOT EXISTS pgcrypto'"
     PGPASSWORD=scale psql -q -h localhost -U scale -d scaledb -v ON_ERROR_STOP=1 -f "$root/src/schema.sql" >/dev/null
 fi
 
-# Printing: cupsd and the PDF printer, the default printer; PDFs land in $HOME/PDF.
+# Printing: cupsd and the PDF printer, the default printer; PDFs land in $HOME/PDF. Its paper is
+# US Legal, long enough for the receipt's lines (Mono takes a default paper whose name is a PaperKind).
 pgrep -x cupsd >/dev/null || cupsd
 until lpstat -r 2>/dev/null | grep -q "is running"; do sleep 0.5; done
 lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd -E
 lpadmin -d PDF
+lpadmin -p PDF -o PageSize=Legal

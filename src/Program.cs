@@ -21,6 +21,18 @@ public static class Program
     {
         new CreateConfig().CreateConfigFolder();
 
+        LoadScaleInfo();
+
+        Application.EnableVisualStyles();
+        Application.SetCompatibleTextRenderingDefault(false);
+
+        var host = CreateHost();
+        Application.Run(host.Services.GetRequiredService<LoginForm>());
+    }
+
+    // The scale this program weighs on, from the settings.
+    public static void LoadScaleInfo()
+    {
         var config = new ConfigFile();
         ScaleInfo = new ScaleInfo
         {
@@ -28,12 +40,6 @@ public static class Program
             SerialPort = config.ReturnConfig("ComPort"),
             ScaleSerialNumber = config.ReturnConfig("ScaleSerial")
         };
-
-        Application.EnableVisualStyles();
-        Application.SetCompatibleTextRenderingDefault(false);
-
-        var host = CreateHost();
-        Application.Run(host.Services.GetRequiredService<LoginForm>());
     }
 
     public static IHost CreateHost() => Host.CreateDefaultBuilder()
