@@ -121,8 +121,11 @@ namespace Syncfusion.Windows.Forms.Tools
         public void EndInit() { }
     }
 
-    public class RadioButtonAdv : RadioButton
+    public class RadioButtonAdv : RadioButton, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         public bool AccessibilityEnabled { get; set; }
         public Color MetroColor { get; set; }
     }

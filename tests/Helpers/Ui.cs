@@ -48,7 +48,7 @@ public static class Ui
         });
         done.Wait();
         if (failure != null)
-            throw new Exception(failure.Message, failure);
+            throw new Exception(failure.ToString(), failure);
     }
 
     public static T Form<T>(this IServiceProvider services) where T : Form

@@ -1,0 +1,39 @@
+using System.Diagnostics;
+using ZXing;
+
+namespace ScaleApplication.Admin.Tests.Helpers;
+
+// What the CUPS PDF printer wrote: the PDF that an action prints, its text and its QR code.
+public static class Printed
+{
+    private static readonly string Folder = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+
+    public static string Pdf(Action print)
+    {
+        Directory.CreateDirectory(Folder);
+        var before = Directory.GetFiles(Folder, "*.pdf").ToList();
+        print();
+        string pdf = null;
+        Ui.WaitFor(() => (pdf = Directory.GetFiles(Folder, "*.pdf").Except(before).FirstOrDefault()) != null
+                         && Tool("pdfinfo", pdf).Contains("Pages:"), 60);
+        return pdf;
+    }
+
+    public static string Text(string pdf) => Tool("pdftotext", $"\"{pdf}\" -");
+
+    public static string QrCode(string pdf)
+    {
+        var png = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        Tool("pdftoppm", $"-r 150 -png -singlefile \"{pdf}\" \"{png}\"");
+        using var bitmap = new Bitmap(png + ".png");
+        return new BarcodeReader().Decode(bitmap)?.Text;
+    }
+
+    private static string Tool(string name, string arguments)
+    {
+        using var process = Process.Start(new ProcessStartInfo(name, arguments) { RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false });
+        var output = process.StandardOutput.ReadToEnd();
+        process.WaitForExit();
+        return output;
+    }
+}
