@@ -135,6 +135,19 @@ namespace Syncfusion.Windows.Forms.Tools
         public Size BeforeTouchSize { get; set; }
         public Color BorderColor { get; set; }
         public string ThemeName { get; set; }
+
+        // Text that is set takes effect as the value, also while the control is disabled (where
+        // Mono's NumericUpDown leaves the value as it was).
+        public override string Text
+        {
+            get => base.Text;
+            set
+            {
+                base.Text = value;
+                if (decimal.TryParse(value, out var number))
+                    Value = Math.Max(Minimum, Math.Min(Maximum, number));
+            }
+        }
         public VisualStyle VisualStyle { get; set; }
     }
 }

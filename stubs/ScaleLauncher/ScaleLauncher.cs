@@ -1,6 +1,9 @@
 // Part of the scale stand-in. Mono never raises SerialPort.DataReceived; this launcher raises it
 // through Mono's own internal SerialPort.OnDataReceived whenever an open port held by an open form
 // has bytes waiting, and runs the program's own Main unchanged.
+// It also has Mono read the printers anew when the program is idle: Mono keeps the printer settings it
+// read first without their default paper, so from the second print on it would print on A4.
+using System.Drawing.Printing;
 using System.IO.Ports;
 using System.Reflection;
 
@@ -18,6 +21,14 @@ public static class DataReceivedPump
     public static void Main()
     {
         Start();
+        var printersRead = DateTime.MinValue;
+        Application.Idle += (_, _) =>
+        {
+            if (DateTime.Now - printersRead < TimeSpan.FromSeconds(1))
+                return;
+            _ = PrinterSettings.InstalledPrinters;
+            printersRead = DateTime.Now;
+        };
         ScaleApplication.Admin.Program.Main();
     }
 

@@ -10,11 +10,15 @@ public static class Printed
 
     public static string Pdf(Action print)
     {
+        // The printer may name a PDF as it named an earlier one: the folder is emptied first.
         Directory.CreateDirectory(Folder);
-        var before = Directory.GetFiles(Folder, "*.pdf").ToList();
+        foreach (var old in Directory.GetFiles(Folder, "*.pdf"))
+            File.Delete(old);
+        // As the launcher does: Mono reads the printers anew, else it would print on A4.
+        _ = System.Drawing.Printing.PrinterSettings.InstalledPrinters;
         print();
         string pdf = null;
-        Ui.WaitFor(() => (pdf = Directory.GetFiles(Folder, "*.pdf").Except(before).FirstOrDefault()) != null
+        Ui.WaitFor(() => (pdf = Directory.GetFiles(Folder, "*.pdf").FirstOrDefault()) != null
                          && Tool("pdfinfo", pdf).Contains("Pages:"), 60);
         return pdf;
     }

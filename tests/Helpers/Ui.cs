@@ -17,7 +17,7 @@ public static class Ui
     static Ui()
     {
         Database.Recreate();
-        Program.LoadScaleInfo();
+        Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
         var thread = new Thread(() =>
         {
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -39,11 +39,17 @@ public static class Ui
         {
             messages.Clear();
             answer = DialogResult.OK;
+            Program.LoadScaleInfo();
             using var host = Program.CreateHost();
             try { test(host.Services); }
             catch (Exception ex) { failure = ex; }
             foreach (var form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                foreach (var port in form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                             .Where(f => f.FieldType == typeof(System.IO.Ports.SerialPort)))
+                    (port.GetValue(form) as System.IO.Ports.SerialPort)?.Close();
                 form.Dispose();
+            }
             done.Set();
         });
         done.Wait();

@@ -1,0 +1,32 @@
+using System.Diagnostics;
+
+namespace ScaleApplication.Admin.Tests.Helpers;
+
+// The scale stand-in of stubs/scale for the scale tests: its serial line, its feeder and the
+// launcher's DataReceived pump.
+public static class Scale
+{
+    private static readonly string Script = Path.Combine(Paths.Root, "stubs", "scale", "scale.sh");
+    private static Process feeder;
+
+    static Scale()
+    {
+        if (!File.Exists("/tmp/scale/ttyScale"))
+        {
+            Process.Start("bash", $"\"{Script}\" line");
+            Ui.WaitFor(() => File.Exists("/tmp/scale/ttyFeed"), 10);
+        }
+        ScaleLauncher.DataReceivedPump.Start();
+    }
+
+    public static void Feed(int weight, string serial = "Delta")
+    {
+        feeder = Process.Start("bash", $"\"{Script}\" feed {weight} {serial}");
+    }
+
+    public static void Stop()
+    {
+        if (feeder is { HasExited: false })
+            feeder.Kill();
+    }
+}

@@ -1,0 +1,52 @@
+using Microsoft.Extensions.DependencyInjection;
+using ScaleApplication.Admin.Forms;
+using ScaleApplication.Admin.Forms.Admin;
+using ScaleApplication.Admin.Tests.Helpers;
+using ScaleApplication.DataAccess.Services;
+
+namespace ScaleApplication.Admin.Tests;
+
+public class OverwriteTests
+{
+    private static Overwritefrm Search(IServiceProvider services, string ticket)
+    {
+        var form = services.Form<Overwritefrm>();
+        form.Control<TextBox>("searchTicket").Text = "";
+        form.Control<TextBox>("searchTicket").Text = ticket;
+        return form;
+    }
+
+    [Fact]
+    public void ALoadedTicketIsEditedSavedAndPaidOutAtItsNewValues() => Ui.Run(services =>
+    {
+        var weight = services.Weighing(900, 300);
+        var ticket = services.Ticket(weight.WeightId);
+        var form = Search(services, ticket);
+        Ui.WaitFor(() => form.Control<MaskedTextBox>("customerNameTxt").Text == weight.CustomerName);
+        Assert.Equal("600.00", form.Control<MaskedTextBox>("totalTxt").Text);
+
+        form.Press("editSaveBtn");
+        form.Control<NumericUpDown>("weightOutTxt").Value = 100;
+        form.Control<NumericUpDown>("ratefld").Value = 15;
+        form.Press("editSaveBtn");
+
+        Ui.WaitFor(() => Records.Wait(() => services.GetRequiredService<OverwriteService>().SearchTicket(weight.WeightId)).ProductPrice == 15);
+        var saved = Records.Wait(() => services.GetRequiredService<OverwriteService>().SearchTicket(weight.WeightId));
+        Assert.Equal((900m, 100m, 800m), (saved.WeightIn, saved.WeightOut, saved.TotalWeight));
+
+        var main = services.Form<MainPage>();
+        main.Control<TextBox>("ticketTxt").Text = ticket;
+        var receipt = Printed.Text(Printed.Pdf(() => main.Press("payoutBtn")));
+        Assert.Contains("Amount Paid: R12000.00", receipt);
+
+        Search(services, ticket);
+        Ui.WaitForMessage("This record has been finalised and cannot be edited.");
+    });
+
+    [Fact]
+    public void AnUnknownTicketIsRefused() => Ui.Run(services =>
+    {
+        Search(services, services.Ticket(Guid.NewGuid()));
+        Ui.WaitForMessage("No record found for the provided ticket.");
+    });
+}
