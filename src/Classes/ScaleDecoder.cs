@@ -55,7 +55,7 @@ public class ScaleDecoder
 
                 var w = weight.Substring(num0Index, num0Index + 6);
 
-                if (w.Length > 5)
+                if (w.Length > 6)
                 {
                     w = w.Remove(6);
                 }
