@@ -12,13 +12,14 @@ here=$(cd "$(dirname "$0")" && pwd)
 case "$1" in
     line)
         mkdir -p /tmp/scale
-        exec socat pty,raw,echo=0,link=/tmp/scale/ttyScale pty,raw,echo=0,link=/tmp/scale/ttyFeed ;;
+        exec socat </dev/null >/dev/null 2>&1 pty,raw,echo=0,link=/tmp/scale/ttyScale pty,raw,echo=0,link=/tmp/scale/ttyFeed ;;
     feed)
         case "${3:-Delta}" in
             Delta) frame=$(printf '0%03d\r' "$2") ;;
             SL160244) frame=$(printf '0%05d kg\r\n' "$2") ;;
             *) echo "unknown scale setting: $3" >&2; exit 1 ;;
         esac
+        exec </dev/null >/dev/null 2>&1
         # One feeder at a time: a new weight replaces the running feeder.
         [ -f /tmp/scale/feed.pid ] && kill "$(cat /tmp/scale/feed.pid)" 2>/dev/null || true
         echo $$ > /tmp/scale/feed.pid
