@@ -10,6 +10,12 @@ namespace ScaleApplication.Admin.Tests;
 
 public class CardTests
 {
+    private static WeighIn OpenWeighIn(IServiceProvider services)
+    {
+        Scale.Start();
+        return services.Form<WeighIn>();
+    }
+
     private static T OpenFrom<T>(WeighIn weighIn, string label) where T : Form
     {
         Ui.WaitFor(() => weighIn.Control<Control>("connectedPanel").BackColor == Color.Green);
@@ -30,7 +36,7 @@ public class CardTests
         Records.Wait(() => services.GetRequiredService<MultiWeightDataAccessService>()
             .AddRecord(new CurrentWeight { Identifier = "OTHERSCALE", CustomerName = "Other", Weight = 100, Grade = 1 }, 8));
 
-        var history = OpenFrom<CardHistory>(services.Form<WeighIn>(), "openHistory");
+        var history = OpenFrom<CardHistory>(OpenWeighIn(services), "openHistory");
         var grid = history.Control<DataGridView>("historyGrid");
         Ui.WaitFor(() => grid.Rows.Count > 2);
         var all = grid.Rows.Cast<DataGridViewRow>().Select(r => (Weights)r.DataBoundItem).ToList();
@@ -48,7 +54,7 @@ public class CardTests
     {
         var card = "CL" + DateTime.Now.Ticks % 100000000;
         services.WeighIn(card, 700);
-        var weighIn = services.Form<WeighIn>();
+        var weighIn = OpenWeighIn(services);
         var grid = weighIn.Control<DataGridView>("vehiclesDataGrid");
         Ui.WaitFor(() => ScaleTests.Cards(grid).Contains(card));
 

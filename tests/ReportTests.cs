@@ -45,8 +45,8 @@ public class ReportTests
         var weight = services.Weighing(800, 300);
         var form = services.Form<ReportingMain>();
         form.Control<RadioButton>("scaleReport").Checked = true;
-        form.Control<DateTimePicker>("startDatePicker").Value = DateTime.Today.AddDays(-1);
-        form.Control<DateTimePicker>("endDatePicker").Value = DateTime.Today.AddHours(1);
+        form.Control<DateTimePicker>("startDatePicker").Value = DateTime.Today;
+        form.Control<DateTimePicker>("endDatePicker").Value = DateTime.Today;
         Assert.Contains(weight.CustomerName, Column(Open(form, "searchButton"), "CustomerName"));
 
         form.Control<RadioButton>("cashierReport").Checked = true;

@@ -8,9 +8,14 @@ public static class Scale
 {
     private static readonly string Script = Path.Combine(Paths.Root, "stubs", "scale", "scale.sh");
     private static Process feeder;
+    private static bool started;
 
-    static Scale()
+    // The serial line and the pump, once; forms that open the scale port need them.
+    public static void Start()
     {
+        if (started)
+            return;
+        started = true;
         if (!File.Exists("/tmp/scale/ttyScale"))
         {
             Process.Start("bash", $"\"{Script}\" line");
@@ -21,6 +26,7 @@ public static class Scale
 
     public static void Feed(int weight, string serial = "Delta")
     {
+        Start();
         feeder = Process.Start("bash", $"\"{Script}\" feed {weight} {serial}");
     }
 
