@@ -15,15 +15,15 @@ case "$1" in
         exec socat </dev/null >/dev/null 2>&1 pty,raw,echo=0,link=/tmp/scale/ttyScale pty,raw,echo=0,link=/tmp/scale/ttyFeed ;;
     feed)
         case "${3:-Delta}" in
-            Delta) frame=$(printf '0%03d\r' "$2") ;;
-            SL160244) frame=$(printf '0%05d kg\r\n' "$2") ;;
+            Delta) frame='0%03d\r' ;;
+            SL160244) frame='0%05d kg\r\n' ;;
             *) echo "unknown scale setting: $3" >&2; exit 1 ;;
         esac
         exec </dev/null >/dev/null 2>&1
         # One feeder at a time: a new weight replaces the running feeder.
         [ -f /tmp/scale/feed.pid ] && kill "$(cat /tmp/scale/feed.pid)" 2>/dev/null || true
         echo $$ > /tmp/scale/feed.pid
-        while true; do printf '%s' "$frame" > /tmp/scale/ttyFeed; sleep 0.2; done ;;
+        while true; do printf "$frame" "$2" > /tmp/scale/ttyFeed; sleep 0.2; done ;;
     preload)
         gcc -shared -fPIC -o "$here/libptyserial.so" "$here/ptyserial.c" -ldl ;;
     *)
