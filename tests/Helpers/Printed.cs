@@ -11,14 +11,13 @@ public static class Printed
     public static string Pdf(Action print)
     {
         // The printer may name a PDF as it named an earlier one: the folder is emptied first.
-        Directory.CreateDirectory(Folder);
-        foreach (var old in Directory.GetFiles(Folder, "*.pdf"))
+        foreach (var old in Directory.Exists(Folder) ? Directory.GetFiles(Folder, "*.pdf") : new string[0])
             File.Delete(old);
         // As the launcher does: Mono reads the printers anew, else it would print on A4.
         _ = System.Drawing.Printing.PrinterSettings.InstalledPrinters;
         print();
         string pdf = null;
-        Ui.WaitFor(() => (pdf = Directory.GetFiles(Folder, "*.pdf").FirstOrDefault()) != null
+        Ui.WaitFor(() => Directory.Exists(Folder) && (pdf = Directory.GetFiles(Folder, "*.pdf").FirstOrDefault()) != null
                          && Tool("pdfinfo", pdf).Contains("Pages:"), 60);
         return pdf;
     }
