@@ -1,5 +1,6 @@
 using System.Collections.Concurrent;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
 using ScaleApplication.Admin;
@@ -75,13 +76,13 @@ public static class Ui
         }
     }
 
-    public static void WaitFor(Func<bool> condition, int seconds = 20)
+    public static void WaitFor(Func<bool> condition, int seconds = 20, [CallerArgumentExpression("condition")] string what = "")
     {
         var until = DateTime.Now.AddSeconds(seconds);
         while (!condition())
         {
             if (DateTime.Now > until)
-                throw new TimeoutException($"Waited {seconds} s; messages: {string.Join(" | ", messages)}");
+                throw new TimeoutException($"Waited {seconds} s for {what}; messages: {string.Join(" | ", messages)}");
             Pump(50);
         }
     }
