@@ -29,7 +29,7 @@ public class CardTests
     [Fact]
     public void HistoryListsTheScalesWeighingsNewestFirstAndOneCardsAlone() => Ui.Run(services =>
     {
-        var card = "HI" + DateTime.Now.Ticks % 100000000;
+        var card = "HI" + (DateTime.Now.Ticks % 100000000).ToString("D8");
         services.WeighIn(card, 500);
         services.WeighIn(card, 200);
         services.WeighIn(card, 600);
@@ -52,7 +52,7 @@ public class CardTests
     [Fact]
     public void AClearedCardLeavesTheGridAndWeighsInAnew() => Ui.Run(services =>
     {
-        var card = "CL" + DateTime.Now.Ticks % 100000000;
+        var card = "CL" + (DateTime.Now.Ticks % 100000000).ToString("D8");
         services.WeighIn(card, 700);
         var weighIn = OpenWeighIn(services);
         var grid = weighIn.Control<DataGridView>("vehiclesDataGrid");

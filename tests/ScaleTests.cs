@@ -29,7 +29,7 @@ public class ScaleTests
         var weight = form.Control<NumericUpDown>("currentWeight");
         Ui.WaitFor(() => weight.Value == 850);
 
-        var card = "SC" + DateTime.Now.Ticks % 100000000;
+        var card = "SC" + (DateTime.Now.Ticks % 100000000).ToString("D8");
         form.Control<TextBox>("identifierTxt").Text = card;
         form.Control<TextBox>("customerName").Text = "Bob";
         form.Control<RadioButton>("firstGrade").Checked = true;
