@@ -12,6 +12,7 @@ here=$(cd "$(dirname "$0")" && pwd)
 case "$1" in
     line)
         mkdir -p /tmp/scale
+        rm -f /tmp/scale/ttyScale /tmp/scale/ttyFeed
         exec socat </dev/null >/dev/null 2>&1 pty,raw,echo=0,link=/tmp/scale/ttyScale pty,raw,echo=0,link=/tmp/scale/ttyFeed ;;
     feed)
         case "${3:-Delta}" in
