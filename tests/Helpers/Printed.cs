@@ -6,7 +6,7 @@ namespace ScaleApplication.Admin.Tests.Helpers;
 // What the CUPS PDF printer wrote: the PDF that an action prints, its text and its QR code.
 public static class Printed
 {
-    private static readonly string Folder = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+    private static readonly string Folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
 
     public static string Pdf(Action print)
     {
