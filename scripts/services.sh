@@ -5,7 +5,7 @@
 set -e
 root=$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)
 
-packages="mono-devel libmono-system-windows-forms4.0-cil xvfb xauth socat cups printer-driver-cups-pdf poppler-utils gcc postgresql"
+packages="mono-devel libmono-system-windows-forms4.0-cil xvfb xauth xdotool socat cups printer-driver-cups-pdf poppler-utils gcc postgresql"
 missing=$(for p in $packages; do dpkg -s "$p" >/dev/null 2>&1 || echo "$p"; done)
 if [ -n "$missing" ]; then
     apt-get update -qq
