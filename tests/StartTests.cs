@@ -28,4 +28,41 @@ public class StartTests
                 program.Kill();
         }
     }
+
+    // As ./start runs it for a scale operator, the program weighs on the scale that the central config
+    // names (SL160244; the built config names Delta) and prints every ticket on the printer's paper
+    // (US Legal); closing Select Scale ends it.
+    [Fact]
+    public void SingleWeightWeighsOnTheCentralConfigsScaleAndClosingSelectScaleEndsTheProgram()
+    {
+        Scale.Feed(12345, "SL160244");
+        var built = Path.Combine(Started.Run, "ScaleLauncher.exe.config");
+        using var program = Started.Program(File.ReadAllText(built).Replace("\"Delta\"", "\"SL160244\""));
+        try
+        {
+            Started.Type(Started.Window("^1\\.0\\.0\\.0$"), "Tab", "scale", "Tab", "scale123", "Tab space");
+            var selectScale = Started.Window("^Select Scale$");
+            Started.Click("^Single Weight$");
+            var singleWeight = Started.Window("^SingleWeight$");
+            string Capture() => Printed.Pdf(() =>
+            {
+                Started.Click("^Reset All$");
+                Started.Type(singleWeight, "End", "Dan");
+                Started.Click("^First Grade$");
+                Started.Click("^Capture$");
+            });
+
+            // The first tickets may hold 0 kg, until the frames queued before the port opened are read.
+            Ui.WaitFor(() => Printed.Text(Capture()).Contains("Total Net Weight: 12345.00kg"), 60);
+            Assert.Contains("612 x 1008 pts", Printed.Info(Capture()));
+            Started.Close(selectScale);
+            Assert.True(program.WaitForExit(20000));
+        }
+        finally
+        {
+            Scale.Stop();
+            if (!program.HasExited)
+                program.Kill();
+        }
+    }
 }

@@ -1,8 +1,10 @@
 // Part of the scale stand-in. Mono never raises SerialPort.DataReceived; this launcher raises it
 // through Mono's own internal SerialPort.OnDataReceived whenever an open port held by an open form
 // has bytes waiting, and runs the program's own Main unchanged.
-// It also has Mono read the printers anew when the program is idle: Mono keeps the printer settings it
-// read first without their default paper, so from the second print on it would print on A4.
+// It also has Mono read the printers anew once a second on the program's UI thread while a form is open:
+// Mono keeps the printer settings it read first without their default paper, so from the second print
+// on it would print on A4. Nothing of Windows Forms is touched before the program's Main runs, else Mono
+// would load the program's config before CreateConfig copies the central one over it.
 using System.Drawing.Printing;
 using System.IO.Ports;
 using System.Reflection;
@@ -21,14 +23,6 @@ public static class DataReceivedPump
     public static void Main()
     {
         Start();
-        var printersRead = DateTime.MinValue;
-        Application.Idle += (_, _) =>
-        {
-            if (DateTime.Now - printersRead < TimeSpan.FromSeconds(1))
-                return;
-            _ = PrinterSettings.InstalledPrinters;
-            printersRead = DateTime.Now;
-        };
         ScaleApplication.Admin.Program.Main();
     }
 
@@ -36,9 +30,22 @@ public static class DataReceivedPump
 
     private static void Run()
     {
+        var printersRead = DateTime.MinValue;
         while (true)
         {
             Thread.Sleep(100);
+            if (DateTime.Now - printersRead >= TimeSpan.FromSeconds(1))
+            {
+                try
+                {
+                    Application.OpenForms[0].BeginInvoke(new Action(() => _ = PrinterSettings.InstalledPrinters));
+                    printersRead = DateTime.Now;
+                }
+                catch (Exception)
+                {
+                    // No form is open yet, or it closed meanwhile.
+                }
+            }
             foreach (var port in OpenPorts())
             {
                 try

@@ -24,6 +24,8 @@ public static class Printed
 
     public static string Text(string pdf) => Tool("pdftotext", $"\"{pdf}\" -");
 
+    public static string Info(string pdf) => Tool("pdfinfo", $"\"{pdf}\"");
+
     public static string QrCode(string pdf)
     {
         var png = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());

@@ -9,9 +9,11 @@ public static class Started
 {
     public static readonly string Run = Path.Combine(Paths.Root, "stubs", "ScaleLauncher", "bin", "run");
 
-    // As ./start does: the central config where CreateConfig looks, under both of its names, then the program.
+    // As ./start does: the program's own config as built, the central config where CreateConfig looks,
+    // under both of its names, then the program.
     public static Process Program(string centralConfig)
     {
+        File.Copy(Path.Combine(Run, "ScaleLauncher.exe.config"), Path.Combine(Run, "ScaleApplication.Admin.exe.config"), true);
         var central = Path.Combine(Run, "C:", "ScalesConfig", "ScaleApplication.Admin.dll.config");
         Directory.CreateDirectory(Path.GetDirectoryName(central));
         File.WriteAllText(central, centralConfig);
@@ -29,6 +31,8 @@ public static class Started
         for (var i = 0; i < input.Length; i++)
             Tool("xdotool", i % 2 == 0 ? $"key {input[i]}" : $"type \"{input[i]}\"");
     }
+
+    public static void Click(string title) => Tool("xdotool", $"mousemove --window {Window(title)} 4 4 click 1");
 
     public static void Close(string window)
     {
