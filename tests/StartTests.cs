@@ -54,6 +54,8 @@ public class StartTests
 
             // The first tickets may hold 0 kg, until the frames queued before the port opened are read.
             Ui.WaitFor(() => Printed.Text(Capture()).Contains("Total Net Weight: 12345.00kg"), 60);
+            // A person takes longer between two tickets than the launcher takes to re-read the printers (once a second).
+            Thread.Sleep(2000);
             Assert.Contains("612 x 1008 pts", Printed.Info(Capture()));
             Started.Close(selectScale);
             Assert.True(program.WaitForExit(20000));
