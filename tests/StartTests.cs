@@ -44,6 +44,8 @@ public class StartTests
             var selectScale = Started.Window("^Select Scale$");
             Started.Click("^Single Weight$");
             var singleWeight = Started.Window("^SingleWeight$");
+            // Its controls take keys and clicks once the scale's port is open.
+            Ui.WaitFor(() => !Started.Shows("^Connecting to scale"));
             string Capture() => Printed.Pdf(() =>
             {
                 Started.Click("^Reset All$");

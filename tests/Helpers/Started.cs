@@ -24,6 +24,8 @@ public static class Started
     // The first visible window whose title matches, once it shows.
     public static string Window(string title) => Tool("xdotool", $"search --sync --onlyvisible --name \"{title}\"").Split('\n')[0];
 
+    public static bool Shows(string title) => Tool("xdotool", $"search --onlyvisible --name \"{title}\"") != "";
+
     // Keys (xdotool key names) and text, in turn, to the window.
     public static void Type(string window, params string[] input)
     {

@@ -51,6 +51,8 @@ public static class Ui
                     (port.GetValue(form) as System.IO.Ports.SerialPort)?.Close();
                 form.Dispose();
             }
+            // Sends the closing to the X server: else the forms stay on screen for the started program's tests.
+            Application.DoEvents();
             done.Set();
         });
         done.Wait();
