@@ -13,7 +13,7 @@ public class StartTests
     public void ClosingMainPageEndsTheProgram()
     {
         var config = Path.Combine(Started.Run, "ScaleApplication.Admin.exe.config");
-        var central = File.ReadAllText(config).Replace("\"Delta\"", "\"SL160244\"");
+        var central = File.ReadAllText(Path.Combine(Started.Run, "ScaleLauncher.exe.config")).Replace("\"Delta\"", "\"SL160244\"");
         using var program = Started.Program(central);
         try
         {
