@@ -44,4 +44,19 @@ public class ChangePriceTests
         var products = Records.Wait(() => services.GetRequiredService<ProductService>().GetProducts());
         Assert.Equal(5.50m, products[2].CurrentPrice);
     });
+
+    [Fact]
+    public void AFailedFetchOfTheProductsIsMadeAgainWhenTheFormShowsAgain() => Ui.Run(services =>
+    {
+        var form = services.GetRequiredService<ChangePrice>();
+        Database.Without("products", () =>
+        {
+            form.Show();
+            Ui.WaitForMessage("\"products\" does not exist");
+            Ui.WaitFor(() => !form.Visible);
+        });
+        form.Show();
+        Ui.WaitFor(() => form.Enabled);
+        Assert.Equal(3, form.Control<ComboBox>("productsDropDown").Items.Count);
+    });
 }

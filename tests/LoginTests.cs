@@ -36,6 +36,11 @@ public class LoginTests
         Ui.WaitFor(() => Ui.Messages.Count(m => m.Contains("Incorrect username or password.")) == 2);
         LogIn(services, "admin", "");
         Ui.WaitForMessage("Username or password cannot be empty");
+        Database.Without("users", () =>
+        {
+            LogIn(services, "admin", "admin123");
+            Ui.WaitForMessage("\"users\" does not exist");
+        });
         Assert.DoesNotContain(Application.OpenForms.OfType<MainPage>(), f => f.Visible);
     });
 }

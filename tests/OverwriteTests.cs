@@ -49,4 +49,34 @@ public class OverwriteTests
         Search(services, services.Ticket(Guid.NewGuid()));
         Ui.WaitForMessage("No record found for the provided ticket.");
     });
+
+    [Fact]
+    public void ASearchThatFindsNoTicketToEditLeavesNoneLoaded() => Ui.Run(services =>
+    {
+        var loaded = services.Weighing(900, 300);
+        var paid = services.Weighing(800, 200);
+        Records.Wait(() => services.GetRequiredService<WeightsService>().Payout(paid.WeightId));
+        var form = Search(services, services.Ticket(loaded.WeightId));
+        var customer = form.Control<MaskedTextBox>("customerNameTxt");
+        Ui.WaitFor(() => customer.Text == loaded.CustomerName);
+
+        form.Press("editSaveBtn");
+        Search(services, services.Ticket(Guid.NewGuid()));
+        Ui.WaitForMessage("No record found for the provided ticket.");
+        Assert.Equal("", customer.Text);
+        form.Control<NumericUpDown>("weightOutTxt").Value = 50;
+        form.Press("editSaveBtn");
+
+        Search(services, services.Ticket(loaded.WeightId));
+        Ui.WaitFor(() => customer.Text == loaded.CustomerName);
+        Search(services, services.Ticket(paid.WeightId));
+        Ui.WaitForMessage("This record has been finalised and cannot be edited.");
+        form.Control<NumericUpDown>("weightOutTxt").Value = 100;
+        form.Press("editSaveBtn");
+        Ui.WaitForMessage("No record loaded to edit.");
+
+        var overwrite = services.GetRequiredService<OverwriteService>();
+        Assert.Equal((300m, 200m), (Records.Wait(() => overwrite.SearchTicket(loaded.WeightId)).WeightOut,
+            Records.Wait(() => overwrite.SearchTicket(paid.WeightId)).WeightOut));
+    });
 }

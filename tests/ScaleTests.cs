@@ -51,6 +51,18 @@ public class ScaleTests
         Assert.Contains("Total Net Weight: 600.00kg", Printed.Text(pdf));
         var record = TicketRecord(services, pdf);
         Assert.Equal((card, true, 600m, 12.50m), (record.WeightIdentifier, record.Completed, record.TotalWeight, record.ProductPrice));
+
+        // Frames read from the line feed before them: the weight starts after the first character.
+        Ui.WaitFor(() => { Scale.Send("\n0640\r"); return weight.Value == 640; });
+
+        form.Control<TextBox>("identifierTxt").Text = "SC0";
+        form.Control<TextBox>("customerName").Text = "Eve";
+        form.Control<RadioButton>("firstGrade").Checked = true;
+        Database.Without("weights", () =>
+        {
+            form.Press("captureBtn");
+            Ui.WaitForMessage("\"weights\" does not exist");
+        });
     });
 
     [Fact]

@@ -63,6 +63,10 @@ namespace ScaleApplication.Admin.Classes;
                 }
                 catch (Exception ex)
                 {
+                    if (tries >= 50)
+                    {
+                        throw;
+                    }
                     await Task.Delay(100);
                 }
             }

@@ -15,14 +15,14 @@ public class ScaleDecoder
             {
                 var num0Index = good.IndexOf('0');
 
-                var needCarriageReturn = good.IndexOf('\r');
+                var needCarriageReturn = good.IndexOf('\r', num0Index + 1);
 
-                if (num0Index < 0)
+                if (num0Index < 0 || needCarriageReturn < 0)
                 {
                     return "";
                 }
 
-                var weight = good.Substring(num0Index, needCarriageReturn);
+                var weight = good.Substring(num0Index, needCarriageReturn - num0Index);
 
                 if (weight.Length == 4)
                 {
@@ -53,7 +53,7 @@ public class ScaleDecoder
                     return "";
                 }
 
-                var w = weight.Substring(num0Index, num0Index + 6);
+                var w = weight.Substring(num0Index, 6);
 
                 if (w.Length > 6)
                 {

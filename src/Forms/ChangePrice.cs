@@ -1,7 +1,8 @@
 /*
  * Lets an administrator pick a product and record a new dated price for it through the injected
  * ProductService. The form stays disabled until Load fetches the products and binds them to the
- * dropdown. Choosing an item stores that product and copies its current price into the price box.
+ * dropdown; after a failed fetch it hides, and its next showing fetches again. Choosing an item stores
+ * that product and copies its current price into the price box.
  * Submitting checks both, saves a Prices row stamped with the local time, then closes, and every
  * close becomes a hide.
  */
@@ -28,6 +29,7 @@ namespace ScaleApplication.Admin.Forms
 
         private async void ChangePrice_Load(object sender, EventArgs e)
         {
+            VisibleChanged -= ChangePrice_Load;
             try
             {
                 products = await _service.GetProducts();
@@ -38,8 +40,9 @@ namespace ScaleApplication.Admin.Forms
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // This only hides the form, because FormClosing cancels every close.
-                Close();
+                // Hides the form, as Mono closes no disabled form; its next showing fetches the products again.
+                Hide();
+                VisibleChanged += ChangePrice_Load;
             }
         }
 

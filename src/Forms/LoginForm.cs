@@ -53,24 +53,25 @@ namespace ScaleApplication.Admin.Forms
 
                     if (result.Permission is not 3) 
                     {
-                        _serviceProvider.CreateScope();
-                        var main = _serviceProvider.GetRequiredService<MainPage>();
+                        using var scope = _serviceProvider.CreateScope();
+                        var main = scope.ServiceProvider.GetRequiredService<MainPage>();
                         main.FormClosing += Form_FormClosing;
                         main.Show();
                         Hide();
                     }
                     else
                     {
-                        _serviceProvider.CreateScope();
-                        var selector = _serviceProvider.GetRequiredService<ScaleSelector>();
+                        using var scope = _serviceProvider.CreateScope();
+                        var selector = scope.ServiceProvider.GetRequiredService<ScaleSelector>();
                         selector.FormClosing += Form_FormClosing;
                         selector.Show();
                         Hide();
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             finally

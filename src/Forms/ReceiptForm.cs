@@ -19,9 +19,9 @@ namespace ScaleApplication.Admin.Forms
         {
             try
             {
-                var pd = new PrintDocument();
+                using var pd = new PrintDocument();
                 pd.PrintPage += this.pd_PrintPage;
-                var pdd = new PrintDialog();
+                using var pdd = new PrintDialog();
                 pdd.Document = pd;
                 pd.Print();
                 
@@ -44,8 +44,8 @@ namespace ScaleApplication.Admin.Forms
 
             print.SetupPage(e);
             
-            var font = print.Font;
-            var brush = new SolidBrush(Color.Black);
+            using var font = print.Font;
+            using var brush = new SolidBrush(Color.Black);
             var text = $"Example Produce Co. t/a \nSample Fruit\n12 Sample Road\nExample Business Park\nExampletown\n0000";
             var countNewLine = text.Count(c => c == '\n');
             var cashier = $"Customer: {_payouts.CustomerName}";

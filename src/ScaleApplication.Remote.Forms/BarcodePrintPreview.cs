@@ -45,7 +45,7 @@ namespace ScaleApplication.Remote.Forms
             var print = new SetupPrint();
             print.SetupPage(e);
 
-            var font = print.Font;
+            using var font = print.Font;
             var lines = new[]
             {
                 $"Customer: {_weight.CustomerName}",

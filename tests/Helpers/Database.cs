@@ -24,6 +24,15 @@ public static class Database
     }
 
     public static NpgsqlConnection Open() => new(ConnectionString);
+
+    // Runs the call while the table is renamed away, so that the program's reads and writes of it fail.
+    public static void Without(string table, Action call)
+    {
+        using var connection = Open();
+        connection.Execute($"ALTER TABLE {table} RENAME TO {table}_away");
+        try { call(); }
+        finally { connection.Execute($"ALTER TABLE {table}_away RENAME TO {table}"); }
+    }
 }
 
 public static class Paths

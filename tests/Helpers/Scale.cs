@@ -30,6 +30,9 @@ public static class Scale
         feeder = Process.Start("bash", $"\"{Script}\" feed {weight} {serial}");
     }
 
+    // Writes frames of the test's own to the scale's line, as the feeder writes its frames.
+    public static void Send(string frames) => File.WriteAllText("/tmp/scale/ttyFeed", frames);
+
     public static void Stop()
     {
         if (feeder is { HasExited: false })

@@ -143,6 +143,7 @@ public partial class Overwritefrm : SfForm
             searchedWeight = await _service.SearchTicket(guid);
             if (searchedWeight == null)
             {
+                SetFields();
                 MessageBox.Show("No record found for the provided ticket.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 searchTicket.Text = string.Empty;
                 searchTicket.Focus();
@@ -151,6 +152,8 @@ public partial class Overwritefrm : SfForm
 
             if (searchedWeight.PayoutDateTime != null)
             {
+                searchedWeight = null;
+                SetFields();
                 MessageBox.Show("This record has been finalised and cannot be edited.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 searchTicket.Text = string.Empty;
                 searchTicket.Focus();

@@ -191,9 +191,10 @@ namespace ScaleApplication.Admin.Forms.Scales
 
         private void getHistory_Click(object sender, EventArgs e)
         {
-            _serviceProvider.CreateScope();
+            var scope = _serviceProvider.CreateScope();
 
-            var form = _serviceProvider.GetRequiredService<CardHistory>();
+            var form = scope.ServiceProvider.GetRequiredService<CardHistory>();
+            form.FormClosed += (_, _) => scope.Dispose();
             form.Show();
         }
 

@@ -252,8 +252,9 @@ namespace ScaleApplication.Admin.Forms.Scales
                     await GetVehicles();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             finally
@@ -384,15 +385,17 @@ namespace ScaleApplication.Admin.Forms.Scales
         private void openHistory_Click(object sender, EventArgs e)
         {
             IServiceScope scope = _serviceProvider.CreateScope();
-            CardHistory history = _serviceProvider.GetRequiredService<CardHistory>();
+            CardHistory history = scope.ServiceProvider.GetRequiredService<CardHistory>();
+            history.FormClosed += (_, _) => scope.Dispose();
             history.Show();
         }
 
         private void clearCard_Click(object sender, EventArgs e)
         {
             IServiceScope scope = _serviceProvider.CreateScope();
-            ClearCard clearCard = _serviceProvider.GetRequiredService<ClearCard>();
+            ClearCard clearCard = scope.ServiceProvider.GetRequiredService<ClearCard>();
             clearCard.FormClosing += History_FormClosed;
+            clearCard.FormClosed += (_, _) => scope.Dispose();
             clearCard.Show();
         }
 
