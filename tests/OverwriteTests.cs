@@ -65,7 +65,9 @@ public class OverwriteTests
         Ui.WaitForMessage("No record found for the provided ticket.");
         Assert.Equal("", customer.Text);
         form.Control<NumericUpDown>("weightOutTxt").Value = 50;
+        Ui.Pump(2000); // the search of the emptied box is over, as it is when a person presses Save
         form.Press("editSaveBtn");
+        Ui.WaitFor(() => !form.Control<Control>("loadingIndicator").Visible);
 
         Search(services, services.Ticket(loaded.WeightId));
         Ui.WaitFor(() => customer.Text == loaded.CustomerName);

@@ -107,7 +107,8 @@ public partial class Overwritefrm : SfForm
             isEditing = false;
             editSaveBtn.UseAccentColor = false;
             editSaveBtn.Text = "Edit";
-            await UpdateRecord();
+            if (searchedWeight != null)
+                await UpdateRecord();
             SetFields();
         }
         else
