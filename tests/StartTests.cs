@@ -13,7 +13,7 @@ public class StartTests
     public void ClosingMainPageEndsTheProgram()
     {
         var config = Path.Combine(Started.Run, "ScaleApplication.Admin.exe.config");
-        var central = File.ReadAllText(Path.Combine(Started.Run, "ScaleLauncher.exe.config")).Replace("\"Delta\"", "\"SL160244\"");
+        var central = File.ReadAllText(Started.BuiltConfig).Replace("\"Delta\"", "\"SL160244\"");
         using var program = Started.Program(central);
         try
         {
@@ -36,8 +36,7 @@ public class StartTests
     public void SingleWeightWeighsOnTheCentralConfigsScaleAndClosingSelectScaleEndsTheProgram()
     {
         Scale.Feed(12345, "SL160244");
-        var built = Path.Combine(Started.Run, "ScaleLauncher.exe.config");
-        using var program = Started.Program(File.ReadAllText(built).Replace("\"Delta\"", "\"SL160244\""));
+        using var program = Started.Program(File.ReadAllText(Started.BuiltConfig).Replace("\"Delta\"", "\"SL160244\""));
         try
         {
             Started.Type(Started.Window("^1\\.0\\.0\\.0$"), "Tab", "scale", "Tab", "scale123", "Tab space");

@@ -8,12 +8,14 @@ namespace ScaleApplication.Admin.Tests.Helpers;
 public static class Started
 {
     public static readonly string Run = Path.Combine(Paths.Root, "stubs", "ScaleLauncher", "bin", "run");
+    // The program's config as built, before CreateConfig copies the central one over it.
+    public static readonly string BuiltConfig = Path.Combine(Run, "ScaleLauncher.exe.config");
 
     // As ./start does: the program's own config as built, the central config where CreateConfig looks,
     // under both of its names, then the program.
     public static Process Program(string centralConfig)
     {
-        File.Copy(Path.Combine(Run, "ScaleLauncher.exe.config"), Path.Combine(Run, "ScaleApplication.Admin.exe.config"), true);
+        File.Copy(BuiltConfig, Path.Combine(Run, "ScaleApplication.Admin.exe.config"), true);
         var central = Path.Combine(Run, "C:", "ScalesConfig", "ScaleApplication.Admin.dll.config");
         Directory.CreateDirectory(Path.GetDirectoryName(central));
         File.WriteAllText(central, centralConfig);
