@@ -21,7 +21,7 @@ namespace ScaleApplication.Admin.Forms.Scales
         readonly IServiceProvider _serviceProvider;
         readonly string scaleSerialNumber;
         SerialPort mySerialPort;
-        private Weights weigh;
+        private Weights lastWeight;
         private IContainer components;
         private System.Windows.Forms.TextBox identifier;
         private System.Windows.Forms.Button Capturebtn;
@@ -31,7 +31,7 @@ namespace ScaleApplication.Admin.Forms.Scales
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.RadioButton firstGrade;
         private System.Windows.Forms.RadioButton secondGrade;
-        private System.Windows.Forms.RadioButton thridGrade;
+        private System.Windows.Forms.RadioButton thirdGrade;
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.Label lastId;
         private System.Windows.Forms.GroupBox groupBox2;
@@ -73,9 +73,9 @@ namespace ScaleApplication.Admin.Forms.Scales
             _weightService = weightService;
             _serviceProvider = serviceProvider;
 
-            ConfigFile c = new ConfigFile();
-            scaleSerialNumber = c.ReturnConfig("ScaleSerial");
-            mySerialPort = new SerialPort(c.ReturnConfig("ComPort"));
+            ConfigFile config = new ConfigFile();
+            scaleSerialNumber = config.ReturnConfig("ScaleSerial");
+            mySerialPort = new SerialPort(config.ReturnConfig("ComPort"));
 
             ClearFields();
             Task.Run(GetVehicles);
@@ -138,21 +138,21 @@ namespace ScaleApplication.Admin.Forms.Scales
         {
             try
             {
-                ScaleDecoder obj = new ScaleDecoder();
-                string rcw = obj.CheckScale(sender, scaleSerialNumber);
-                if (string.IsNullOrEmpty(rcw))
+                ScaleDecoder decoder = new ScaleDecoder();
+                string reading = decoder.CheckScale(sender, scaleSerialNumber);
+                if (string.IsNullOrEmpty(reading))
                 {
                     return;
                 }
                 ConvertWeight convertWeight = new ConvertWeight();
-                var finalWeight = convertWeight.Convert(rcw);
+                var finalWeight = convertWeight.Convert(reading);
                 if (!finalWeight.HasValue)
                 {
                     return;
                 }
                 Invoke(new MethodInvoker(() =>
                 {
-                    currentWeight.Value = (decimal)finalWeight.Value;
+                    currentWeight.Value = finalWeight.Value;
                 }));
             }
             catch (Exception ex)
@@ -161,7 +161,7 @@ namespace ScaleApplication.Admin.Forms.Scales
             }
         }
 
-        private async Task SetlastScan(Weights weight)
+        private async Task SetLastScan(Weights weight)
         {
             if (weight is null)
             {
@@ -183,7 +183,7 @@ namespace ScaleApplication.Admin.Forms.Scales
             {
                 printBtn.Visible = false;
             }
-            weigh = weight;
+            lastWeight = weight;
         }
 
         private void ClearFields()
@@ -191,7 +191,7 @@ namespace ScaleApplication.Admin.Forms.Scales
             identifierTxt.Text = string.Empty;
             firstGrade.Checked = false;
             secondGrade.Checked = false;
-            thridGrade.Checked = false;
+            thirdGrade.Checked = false;
             customerName.Text = string.Empty;
             currentWeight.Value = Decimal.Zero;
         }
@@ -206,7 +206,7 @@ namespace ScaleApplication.Admin.Forms.Scales
             {
                  return 2;
             }
-            if (thridGrade.Checked)
+            if (thirdGrade.Checked)
             {
                  return 3;
             }
@@ -215,8 +215,8 @@ namespace ScaleApplication.Admin.Forms.Scales
 
         private async void printBtn_Click(object sender, EventArgs e)
         {
-            weigh = await _service.ReturnForPrint(weigh);
-            new BarcodePrintPreview(weigh, _service).Show();
+            lastWeight = await _service.ReturnForPrint(lastWeight);
+            new BarcodePrintPreview(lastWeight, _service).Show();
         }
 
         private async void captureBtn_Click(object sender, EventArgs e)
@@ -247,7 +247,7 @@ namespace ScaleApplication.Admin.Forms.Scales
                         return;
                     }
                     Weights weight = await _service.AddRecord(current, Convert.ToInt32(Program.ScaleInfo.ScaleId));
-                    await SetlastScan(weight);
+                    await SetLastScan(weight);
                     ClearFields();
                     await GetVehicles();
                 }
@@ -394,12 +394,12 @@ namespace ScaleApplication.Admin.Forms.Scales
         {
             IServiceScope scope = _serviceProvider.CreateScope();
             ClearCard clearCard = scope.ServiceProvider.GetRequiredService<ClearCard>();
-            clearCard.FormClosing += History_FormClosed;
+            clearCard.FormClosing += ClearCard_FormClosing;
             clearCard.FormClosed += (_, _) => scope.Dispose();
             clearCard.Show();
         }
 
-        private async void History_FormClosed(object? sender, FormClosingEventArgs e)
+        private async void ClearCard_FormClosing(object? sender, FormClosingEventArgs e)
         {
             await GetVehicles();
         }
@@ -460,7 +460,7 @@ namespace ScaleApplication.Admin.Forms.Scales
             label5 = new System.Windows.Forms.Label();
             firstGrade = new System.Windows.Forms.RadioButton();
             secondGrade = new System.Windows.Forms.RadioButton();
-            thridGrade = new System.Windows.Forms.RadioButton();
+            thirdGrade = new System.Windows.Forms.RadioButton();
             label11 = new System.Windows.Forms.Label();
             lastId = new System.Windows.Forms.Label();
             groupBox2 = new System.Windows.Forms.GroupBox();
@@ -565,17 +565,17 @@ namespace ScaleApplication.Admin.Forms.Scales
             secondGrade.Text = "Second Grade";
             secondGrade.UseVisualStyleBackColor = true;
             // 
-            // thridGrade
+            // thirdGrade
             // 
-            thridGrade.AutoSize = true;
-            thridGrade.Location = new System.Drawing.Point(408, 279);
-            thridGrade.Margin = new System.Windows.Forms.Padding(5, 4, 5, 4);
-            thridGrade.Name = "thridGrade";
-            thridGrade.Size = new System.Drawing.Size(108, 24);
-            thridGrade.TabIndex = 17;
-            thridGrade.TabStop = true;
-            thridGrade.Text = "Third Grade";
-            thridGrade.UseVisualStyleBackColor = true;
+            thirdGrade.AutoSize = true;
+            thirdGrade.Location = new System.Drawing.Point(408, 279);
+            thirdGrade.Margin = new System.Windows.Forms.Padding(5, 4, 5, 4);
+            thirdGrade.Name = "thirdGrade";
+            thirdGrade.Size = new System.Drawing.Size(108, 24);
+            thirdGrade.TabIndex = 17;
+            thirdGrade.TabStop = true;
+            thirdGrade.Text = "Third Grade";
+            thirdGrade.UseVisualStyleBackColor = true;
             // 
             // label11
             // 
@@ -934,7 +934,7 @@ namespace ScaleApplication.Admin.Forms.Scales
             Controls.Add(groupBox2);
             Controls.Add(lastId);
             Controls.Add(label11);
-            Controls.Add(thridGrade);
+            Controls.Add(thirdGrade);
             Controls.Add(secondGrade);
             Controls.Add(firstGrade);
             Controls.Add(label5);
