@@ -9,7 +9,7 @@ public class CreateConfig
         var configPath = @"C:\ScalesConfig\ScaleApplication.Admin.dll.config";
         var exePath = Application.ExecutablePath.Replace(".exe", ".exe.config");
 
-        if (!File.Exists(@"C:\ScalesConfig\ScaleApplication.Admin.dll.config"))
+        if (!File.Exists(configPath))
         {
             MessageBox.Show("Config file not found, please contact support", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             Application.Exit();

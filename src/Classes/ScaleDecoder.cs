@@ -9,20 +9,20 @@ public class ScaleDecoder
     {
         if (scaleSerial == "Delta")
         {
-            var good = ((SerialPort)sender).ReadExisting();
+            var received = ((SerialPort)sender).ReadExisting();
 
-            if (good.Length > 4)
+            if (received.Length > 4)
             {
-                var num0Index = good.IndexOf('0');
+                var zeroIndex = received.IndexOf('0');
 
-                var needCarriageReturn = good.IndexOf('\r', num0Index + 1);
+                var carriageReturnIndex = received.IndexOf('\r', zeroIndex + 1);
 
-                if (num0Index < 0 || needCarriageReturn < 0)
+                if (zeroIndex < 0 || carriageReturnIndex < 0)
                 {
                     return "";
                 }
 
-                var weight = good.Substring(num0Index, needCarriageReturn - num0Index);
+                var weight = received.Substring(zeroIndex, carriageReturnIndex - zeroIndex);
 
                 if (weight.Length == 4)
                 {
@@ -35,32 +35,32 @@ public class ScaleDecoder
         
         if (scaleSerial == "SL160244")
         {
-            var good = (SerialPort)sender;
+            var port = (SerialPort)sender;
 
-            if (good.BytesToRead > 44)
+            if (port.BytesToRead > 44)
             {
-                var weight = good.ReadExisting();
-                var num0Index = weight.IndexOf('0');
-                var spaceIndex = weight.IndexOf(' ');
+                var received = port.ReadExisting();
+                var zeroIndex = received.IndexOf('0');
+                var spaceIndex = received.IndexOf(' ');
 
-                if (num0Index == -1 || spaceIndex == -1)
+                if (zeroIndex == -1 || spaceIndex == -1)
                 {
                     return "";
                 }
 
-                if (spaceIndex - num0Index != 6)
+                if (spaceIndex - zeroIndex != 6)
                 {
                     return "";
                 }
 
-                var w = weight.Substring(num0Index, 6);
+                var weight = received.Substring(zeroIndex, 6);
 
-                if (w.Length > 6)
+                if (weight.Length > 6)
                 {
-                    w = w.Remove(6);
+                    weight = weight.Remove(6);
                 }
 
-                return w;
+                return weight;
             }
         }
         else

@@ -75,9 +75,9 @@ namespace ScaleApplication.Admin.Forms
                         MessageBoxIcon.Information) == DialogResult.OK)
                     Close();
             }
-            catch (Exception u)
+            catch (Exception ex)
             {
-                MessageBox.Show(u.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -6,12 +6,12 @@ namespace ScaleApplication.Admin.Forms
 {
     public partial class ReceiptForm : Form
     {
-        private readonly Weights _payouts;
+        private readonly Weights _payout;
 
-        public ReceiptForm(Weights payouts)
+        public ReceiptForm(Weights payout)
         {
             InitializeComponent();
-            _payouts = payouts;
+            _payout = payout;
         }
 
 
@@ -37,7 +37,7 @@ namespace ScaleApplication.Admin.Forms
         private void pd_PrintPage(object sender, PrintPageEventArgs e)
         {
 
-            if (_payouts is null)
+            if (_payout is null)
                 return;
             
             var print = new SetupPrint();
@@ -48,19 +48,19 @@ namespace ScaleApplication.Admin.Forms
             using var brush = new SolidBrush(Color.Black);
             var text = $"Example Produce Co. t/a \nSample Fruit\n12 Sample Road\nExample Business Park\nExampletown\n0000";
             var countNewLine = text.Count(c => c == '\n');
-            var cashier = $"Customer: {_payouts.CustomerName}";
-            var grade = $"Mango Grade: {_payouts.Grade}";
-            var weightIn = $"Weight In: {_payouts.WeightIn}kg";
-            var weightOut = $"Weight Out: {_payouts.WeightOut}kg";
-            var timeIn = $"Time In: {_payouts.TimeIn}";
-            var timeOut = $"Time Out: {_payouts.TimeOut}";
-            var rate = $"Rate: R{_payouts.ProductPrice:0.00}";
-            var totalWeight = $"Total Net Weight: {_payouts.TotalWeight}kg";
-            var amountPaid = $"Amount Paid: R{_payouts.TotalAmount:0.00}";
+            var customer = $"Customer: {_payout.CustomerName}";
+            var grade = $"Mango Grade: {_payout.Grade}";
+            var weightIn = $"Weight In: {_payout.WeightIn}kg";
+            var weightOut = $"Weight Out: {_payout.WeightOut}kg";
+            var timeIn = $"Time In: {_payout.TimeIn}";
+            var timeOut = $"Time Out: {_payout.TimeOut}";
+            var rate = $"Rate: R{_payout.ProductPrice:0.00}";
+            var totalWeight = $"Total Net Weight: {_payout.TotalWeight}kg";
+            var amountPaid = $"Amount Paid: R{_payout.TotalAmount:0.00}";
             
             e.Graphics.DrawString(text, font, brush, 14, print.BottomTextY);
 
-            e.Graphics.DrawString(cashier, font, brush, 14, print.BottomTextY + font.Height * (countNewLine+2));
+            e.Graphics.DrawString(customer, font, brush, 14, print.BottomTextY + font.Height * (countNewLine+2));
             e.Graphics.DrawString(grade, font, brush, 14, print.BottomTextY + font.Height * (countNewLine + 3));
             e.Graphics.DrawString(weightIn, font, brush, 14, print.BottomTextY + font.Height * (countNewLine + 4));
             e.Graphics.DrawString(weightOut, font, brush, 14, print.BottomTextY + font.Height * (countNewLine + 5));

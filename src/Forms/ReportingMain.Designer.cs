@@ -224,7 +224,7 @@ namespace ScaleApplication.Admin.Forms
             scaleReportbtn.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Contained;
             scaleReportbtn.UseAccentColor = false;
             scaleReportbtn.UseVisualStyleBackColor = true;
-            scaleReportbtn.Click += materialButton2_Click;
+            scaleReportbtn.Click += scaleReportbtn_Click;
             // 
             // pictureBox2
             // 

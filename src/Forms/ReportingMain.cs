@@ -70,7 +70,7 @@ namespace ScaleApplication.Admin.Forms
             e.Cancel = true;
         }
 
-        private async void materialButton2_Click(object sender, EventArgs e)
+        private async void scaleReportbtn_Click(object sender, EventArgs e)
         {
             var report = new Reporting(_service);
             // Passing null for both bounds gives the service no date range.

@@ -28,9 +28,9 @@ public partial class Overwritefrm : SfForm
         {
             loadingIndicator.Visible = true;
             loadingIndicator.LoadingDescription = "Searching...";
-            var ecryptedString = searchTicket.Text;
+            var encryptedString = searchTicket.Text;
             var companyGuid = await _service.ReturnCompanyGuid();
-            var decrypt = new Decrypt(ecryptedString, companyGuid.ToString());
+            var decrypt = new Decrypt(encryptedString, companyGuid.ToString());
             var decryptedString = decrypt.DecryptString();
             await SearchTicket(decryptedString);
         }
@@ -135,11 +135,9 @@ public partial class Overwritefrm : SfForm
         loadingIndicator.LoadingDescription = "";
     }
 
-    private async Task SearchTicket(string decryptstring)
+    private async Task SearchTicket(string decryptedString)
     {
-        var guid = Guid.Empty;
-
-        if (Guid.TryParse(decryptstring, out guid) && guid != Guid.Empty)
+        if (Guid.TryParse(decryptedString, out var guid) && guid != Guid.Empty)
         {
             searchedWeight = await _service.SearchTicket(guid);
             if (searchedWeight == null)

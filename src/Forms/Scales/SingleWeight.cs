@@ -40,15 +40,15 @@ namespace ScaleApplication.Admin.Forms.Scales
             try
             {
                 ScaleDecoder decoder = new ScaleDecoder();
-                var itemTransfer = decoder.CheckScale(sender, scaleSerialNumber);
+                var reading = decoder.CheckScale(sender, scaleSerialNumber);
 
-                if (itemTransfer.Length < 0)
+                if (reading.Length < 0)
                 {
                     return;
                 }
 
                 ConvertWeight convert = new ConvertWeight();
-                int? finalWeight = convert.Convert(itemTransfer);
+                int? finalWeight = convert.Convert(reading);
 
                 if (!finalWeight.HasValue)
                 {
