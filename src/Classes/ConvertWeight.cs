@@ -14,17 +14,17 @@ public class ConvertWeight
 
         newWeight = null;
 
-        var c = weight.ToCharArray();
+        var characters = weight.ToCharArray();
 
-        for (var x = 0; x < c.Length; x++)
+        for (var x = 0; x < characters.Length; x++)
         {
-            if (c[x] != '0')
+            if (characters[x] != '0')
             {
-                newWeight = new char[c.Count() - x];
+                newWeight = new char[characters.Count() - x];
 
                 for (var y = 0; y < newWeight.Length; y++)
                 {
-                    newWeight[y] = c[x];
+                    newWeight[y] = characters[x];
                     x++;
                 }
 
