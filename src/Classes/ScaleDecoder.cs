@@ -53,7 +53,7 @@ public class ScaleDecoder
                     return "";
                 }
 
-                var weight = received.Substring(zeroIndex, 6);
+                var weight = received.Substring(zeroIndex);
 
                 if (weight.Length > 6)
                 {
